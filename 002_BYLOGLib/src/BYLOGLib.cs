@@ -113,6 +113,23 @@ namespace BYLOGLib
         }
     }
     
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::BYLOGLib._DBYLogEvents), typeof(global::BYLOGLib._DBYLogEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DBYLogEvents_Event
+    {
+        event global::BYLOGLib._DBYLogEvents_CurveSelectedEventHandler CurveSelected;
+        
+        event global::BYLOGLib._DBYLogEvents_PointChangeEventHandler PointChange;
+        
+        event global::BYLOGLib._DBYLogEvents_CurveSettingChangedEventHandler CurveSettingChanged;
+        
+        event global::BYLOGLib._DBYLogEvents_ZoneChangedEventHandler ZoneChanged;
+        
+        event global::BYLOGLib._DBYLogEvents_CursorMoveEventHandler CursorMove;
+        
+        event global::BYLOGLib._DBYLogEvents_KeyUpEventHandler KeyUp;
+    }
+    
     internal sealed partial class _DBYLogEvents_EventProvider : global::BYLOGLib._DBYLogEvents_Event, global::System.IDisposable
     {
         
@@ -480,12 +497,31 @@ namespace BYLOGLib
     }
     
     [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("05B38BEA-5408-41EB-ABCC-D08E87B20052")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::BYLOGLib.BYLogClass))]
+    public interface BYLog : global::BYLOGLib._DBYLog, global::BYLOGLib._DBYLogEvents_Event
+    {
+    }
+    
+    [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("728C5684-1454-455E-96CA-B2A269424DFE")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0026)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("BYLOGLib._DBYLogEvents\0\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0x0)]
     public class BYLogClass : global::BYLOGLib._DBYLog, global::BYLOGLib.BYLog, global::BYLOGLib._DBYLogEvents_Event
     {
+        
+        public virtual extern event global::BYLOGLib._DBYLogEvents_CurveSelectedEventHandler CurveSelected;
+        
+        public virtual extern event global::BYLOGLib._DBYLogEvents_PointChangeEventHandler PointChange;
+        
+        public virtual extern event global::BYLOGLib._DBYLogEvents_CurveSettingChangedEventHandler CurveSettingChanged;
+        
+        public virtual extern event global::BYLOGLib._DBYLogEvents_ZoneChangedEventHandler ZoneChanged;
+        
+        public virtual extern event global::BYLOGLib._DBYLogEvents_CursorMoveEventHandler CursorMove;
+        
+        public virtual extern event global::BYLOGLib._DBYLogEvents_KeyUpEventHandler KeyUp;
         
         [global::System.Runtime.InteropServices.DispIdAttribute(38)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -654,6 +690,13 @@ namespace BYLOGLib
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         double Evaluate(ref double VariableValue);
+    }
+    
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("E432A0AB-2D16-460B-Bd2f-9a9da6034bE1")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::BYLOGLib.LogCurveClass))]
+    public interface LogCurve : global::BYLOGLib.ILogCurve
+    {
     }
     
     [global::System.Runtime.InteropServices.ComImport()]

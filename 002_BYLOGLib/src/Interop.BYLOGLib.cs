@@ -4,6 +4,13 @@ namespace BYLOGLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
+    [Guid("533BEE90-BB54-4E15-B5C3-059A5DFA523F")]
+    [CoClass(typeof(LogDataClass))]
+    [ComImport()]
+    public interface LogData : ILogData
+    {
+    }
+    
     /// <summary>
     /// Runtime-callable wrapper for the log data object. Every member is an extern call into the
     /// COM server, so behaviour on null names or unknown types is decided there, not here.
@@ -68,6 +75,13 @@ namespace BYLOGLib
         public virtual extern bool OpenLas([MarshalAs(UnmanagedType.BStr), In()] string filename);
     }
     
+    [Guid("0CD88996-4133-4132-8C3A-F75D1E2C6DC3")]
+    [CoClass(typeof(LogRunClass))]
+    [ComImport()]
+    public interface LogRun : ILogRun
+    {
+    }
+    
     [Guid("45E25A86-9F65-4798-A410-F8C386EB7423")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -88,6 +102,13 @@ namespace BYLOGLib
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern object AddParam([MarshalAs(UnmanagedType.BStr), In()] string paramName);
+    }
+    
+    [Guid("27520DD2-A605-469E-975C-863BC8A5FB34")]
+    [CoClass(typeof(MathParserClass))]
+    [ComImport()]
+    public interface MathParser : IMathParser
+    {
     }
     
     [Guid("7967D859-24CB-4CF4-A98D-02F99EF4DC4C")]
