@@ -37,47 +37,47 @@ namespace BYLOGLib
         }
         
         /// <summary>
-        /// The result is passed by ref so the handler can write a value back to the control. When
+        /// cancel is passed by ref so the handler can write a value back to the control. When
         /// no handler is attached, the control gets back the value it passed in, unchanged.
         /// </summary>
-        public void PointChange(object curve, double xValue, double yValue, int index, ref short result)
+        public void PointChange(object curve, double oldValue, double newValue, int index, ref short cancel)
         {
             if (m_PointChangeDelegate != null) 
             {
-                // Whatever the handler assigns to result is what the control sees once this call
+                // Whatever the handler assigns to cancel is what the control sees once this call
                 // returns.
-                m_PointChangeDelegate(curve, xValue, yValue, index, ref result);
+                m_PointChangeDelegate(curve, oldValue, newValue, index, ref cancel);
                 return;
             }
         }
         
-        public void CurveSettingChanged(object curve)
+        public void CurveSettingChanged(object curveSetting)
         {
             if (m_CurveSettingChangedDelegate != null) 
             {
-                m_CurveSettingChangedDelegate(curve);
+                m_CurveSettingChangedDelegate(curveSetting);
                 return;
             }
         }
         
         /// <summary>
-        /// As with PointChange, result passes the handler's answer back to the control. Without a
+        /// As with PointChange, cancel passes the handler's answer back to the control. Without a
         /// handler it goes back unchanged.
         /// </summary>
-        public void ZoneChanged(object source, object zone, ref short result)
+        public void ZoneChanged(object oldZone, object prevZone, ref short cancel)
         {
             if (m_ZoneChangedDelegate != null) 
             {
-                m_ZoneChangedDelegate(source, zone, ref result);
+                m_ZoneChangedDelegate(oldZone, prevZone, ref cancel);
                 return;
             }
         }
         
-        public void CursorMove(string name, double xValue, double yValue)
+        public void CursorMove(string strCurveName, double depth, double value)
         {
             if (m_CursorMoveDelegate != null) 
             {
-                m_CursorMoveDelegate(name, xValue, yValue);
+                m_CursorMoveDelegate(strCurveName, depth, value);
                 return;
             }
         }
