@@ -2,7 +2,7 @@
 
 namespace BYLOGLib
 {
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0010)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _DBYLogEvents_SinkHelper : global::BYLOGLib._DBYLogEvents
     {
@@ -159,7 +159,7 @@ namespace BYLOGLib
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp_ConnectionPoint = null;
-            global::System.Guid tmp_uuid = new global::System.Guid(new byte[] { (byte)0x03, (byte)0xD0, (byte)0x1C, (byte)0x3D, (byte)0xB4, (byte)0x80, (byte)0x9A, (byte)0x44, (byte)0xAB, (byte)0x37, (byte)0xD8, (byte)0x56, (byte)0xB9, (byte)0x4B, (byte)0xDE, (byte)0x10 } /* {3D1CD003-80B4-449A-AB37-D856B94BDE10} */);
+            global::System.Guid tmp_uuid = typeof(global::BYLOGLib._DBYLogEvents).GUID;
             // FindConnectionPoint reports failure through an exception from the COM call. In that
             // case neither field is assigned and the caller's add_ fails with it.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_uuid, out tmp_ConnectionPoint);
@@ -507,7 +507,7 @@ namespace BYLOGLib
     [global::System.Runtime.InteropServices.Guid("728C5684-1454-455E-96CA-B2A269424DFE")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0026)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("BYLOGLib._DBYLogEvents\0\0")]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0x0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class BYLogClass : global::BYLOGLib._DBYLog, global::BYLOGLib.BYLog, global::BYLOGLib._DBYLogEvents_Event
     {
         
@@ -600,8 +600,8 @@ namespace BYLOGLib
     
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("E432A0AB-2D16-460B-Bd2f-9a9da6034bE1")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x1000)]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((short)0x0002)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface ILogCurve
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
@@ -619,8 +619,8 @@ namespace BYLOGLib
     
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("533BEE90-BB54-4E15-B5C3-059A5DFA523F")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x1000)]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((short)0x0002)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface ILogData
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(16)]
@@ -661,8 +661,8 @@ namespace BYLOGLib
     
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("0CD88996-4133-4132-8C3A-F75D1E2C6DC3")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x1000)]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((short)0x0002)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface ILogRun
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
@@ -678,8 +678,8 @@ namespace BYLOGLib
     
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("27520DD2-A605-469E-975C-863BC8A5FB34")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x1000)]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((short)0x0002)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMathParser
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
@@ -701,8 +701,8 @@ namespace BYLOGLib
     
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("0B60E842-520A-4941-AC0A-268F3C6CA92C")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0002)]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0x0)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class LogCurveClass : global::BYLOGLib.ILogCurve, global::BYLOGLib.LogCurve
     {
         
