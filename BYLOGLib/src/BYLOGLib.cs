@@ -32,7 +32,6 @@ namespace BYLOGLib
             if (m_CurveSelectedDelegate != null) 
             {
                 m_CurveSelectedDelegate(curve);
-                return;
             }
         }
         
@@ -47,7 +46,6 @@ namespace BYLOGLib
                 // Whatever the handler assigns to cancel is what the control sees once this call
                 // returns.
                 m_PointChangeDelegate(curve, oldValue, newValue, index, ref cancel);
-                return;
             }
         }
         
@@ -56,7 +54,6 @@ namespace BYLOGLib
             if (m_CurveSettingChangedDelegate != null) 
             {
                 m_CurveSettingChangedDelegate(curveSetting);
-                return;
             }
         }
         
@@ -69,7 +66,6 @@ namespace BYLOGLib
             if (m_ZoneChangedDelegate != null) 
             {
                 m_ZoneChangedDelegate(oldZone, prevZone, ref cancel);
-                return;
             }
         }
         
@@ -78,7 +74,6 @@ namespace BYLOGLib
             if (m_CursorMoveDelegate != null) 
             {
                 m_CursorMoveDelegate(strCurveName, depth, value);
-                return;
             }
         }
         
@@ -92,7 +87,6 @@ namespace BYLOGLib
             {
                 // The key code the handler leaves in keyCode is returned to the control.
                 m_KeyUpDelegate(ref keyCode, shift);
-                return;
             }
         }
         
@@ -183,14 +177,12 @@ namespace BYLOGLib
                     Init();
                 }
                 global::BYLOGLib._DBYLogEvents_SinkHelper tmp_EventSinkHelper = new global::BYLOGLib._DBYLogEvents_SinkHelper();
-                int tmp_Cookie = 0;
                 // Each handler gets its own sink and its own Advise call. Three handlers on one
                 // event therefore mean three connections, and the control calls each sink once per
                 // event.
-                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_Cookie);
                 // The cookie is stored on the helper because Unadvise needs that exact value.
                 // Losing it would leave the sink connected for the life of the connection point.
-                tmp_EventSinkHelper.m_dwCookie = tmp_Cookie;
+                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_EventSinkHelper.m_dwCookie);
                 // The delegate is assigned after Advise returns. An event the control fires in
                 // between finds a null delegate, and the helper ignores it.
                 tmp_EventSinkHelper.m_CurveSelectedDelegate = h;
@@ -240,7 +232,7 @@ namespace BYLOGLib
                             // added twice, it needs two remove calls, one per Advise cookie.
                             break;
                         }
-                        tmp_Index = (tmp_Index + 1);
+                        tmp_Index++;
                     }
                 }
             }
@@ -255,9 +247,7 @@ namespace BYLOGLib
                     Init();
                 }
                 global::BYLOGLib._DBYLogEvents_SinkHelper tmp_EventSinkHelper = new global::BYLOGLib._DBYLogEvents_SinkHelper();
-                int tmp_Cookie = 0;
-                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_Cookie);
-                tmp_EventSinkHelper.m_dwCookie = tmp_Cookie;
+                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_EventSinkHelper.m_dwCookie);
                 tmp_EventSinkHelper.m_PointChangeDelegate = h;
                 m_aEventSinkHelpers.Add(tmp_EventSinkHelper);
             }
@@ -286,7 +276,7 @@ namespace BYLOGLib
                             }
                             break;
                         }
-                        tmp_Index = (tmp_Index + 1);
+                        tmp_Index++;
                     }
                 }
             }
@@ -301,9 +291,7 @@ namespace BYLOGLib
                     Init();
                 }
                 global::BYLOGLib._DBYLogEvents_SinkHelper tmp_EventSinkHelper = new global::BYLOGLib._DBYLogEvents_SinkHelper();
-                int tmp_Cookie = 0;
-                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_Cookie);
-                tmp_EventSinkHelper.m_dwCookie = tmp_Cookie;
+                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_EventSinkHelper.m_dwCookie);
                 tmp_EventSinkHelper.m_CurveSettingChangedDelegate = h;
                 m_aEventSinkHelpers.Add(tmp_EventSinkHelper);
             }
@@ -332,7 +320,7 @@ namespace BYLOGLib
                             }
                             break;
                         }
-                        tmp_Index = (tmp_Index + 1);
+                        tmp_Index++;
                     }
                 }
             }
@@ -347,9 +335,7 @@ namespace BYLOGLib
                     Init();
                 }
                 global::BYLOGLib._DBYLogEvents_SinkHelper tmp_EventSinkHelper = new global::BYLOGLib._DBYLogEvents_SinkHelper();
-                int tmp_Cookie = 0;
-                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_Cookie);
-                tmp_EventSinkHelper.m_dwCookie = tmp_Cookie;
+                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_EventSinkHelper.m_dwCookie);
                 tmp_EventSinkHelper.m_ZoneChangedDelegate = h;
                 m_aEventSinkHelpers.Add(tmp_EventSinkHelper);
             }
@@ -378,7 +364,7 @@ namespace BYLOGLib
                             }
                             break;
                         }
-                        tmp_Index = (tmp_Index + 1);
+                        tmp_Index++;
                     }
                 }
             }
@@ -393,9 +379,7 @@ namespace BYLOGLib
                     Init();
                 }
                 global::BYLOGLib._DBYLogEvents_SinkHelper tmp_EventSinkHelper = new global::BYLOGLib._DBYLogEvents_SinkHelper();
-                int tmp_Cookie = 0;
-                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_Cookie);
-                tmp_EventSinkHelper.m_dwCookie = tmp_Cookie;
+                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_EventSinkHelper.m_dwCookie);
                 tmp_EventSinkHelper.m_CursorMoveDelegate = h;
                 m_aEventSinkHelpers.Add(tmp_EventSinkHelper);
             }
@@ -424,7 +408,7 @@ namespace BYLOGLib
                             }
                             break;
                         }
-                        tmp_Index = (tmp_Index + 1);
+                        tmp_Index++;
                     }
                 }
             }
@@ -439,9 +423,7 @@ namespace BYLOGLib
                     Init();
                 }
                 global::BYLOGLib._DBYLogEvents_SinkHelper tmp_EventSinkHelper = new global::BYLOGLib._DBYLogEvents_SinkHelper();
-                int tmp_Cookie = 0;
-                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_Cookie);
-                tmp_EventSinkHelper.m_dwCookie = tmp_Cookie;
+                m_ConnectionPoint.Advise(tmp_EventSinkHelper, out tmp_EventSinkHelper.m_dwCookie);
                 tmp_EventSinkHelper.m_KeyUpDelegate = h;
                 m_aEventSinkHelpers.Add(tmp_EventSinkHelper);
             }
@@ -470,7 +452,7 @@ namespace BYLOGLib
                             }
                             break;
                         }
-                        tmp_Index = (tmp_Index + 1);
+                        tmp_Index++;
                     }
                 }
             }

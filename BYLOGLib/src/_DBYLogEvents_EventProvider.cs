@@ -57,7 +57,7 @@ namespace BYLOGLib
                     {
                         global::BYLOGLib._DBYLogEvents_SinkHelper tmp_EventSinkHelper = ((global::BYLOGLib._DBYLogEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Index]));
                         m_ConnectionPoint.Unadvise(tmp_EventSinkHelper.m_dwCookie);
-                        tmp_Index = (tmp_Index + 1);
+                        tmp_Index++;
                     }
                     global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
