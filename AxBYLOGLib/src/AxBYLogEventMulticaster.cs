@@ -21,14 +21,12 @@ namespace AxBYLOGLib {
 
     public virtual void CurveSelected(object curve)
     {
-
       _DBYLogEvents_CurveSelectedEvent e = new _DBYLogEvents_CurveSelectedEvent(curve);
       this.parent.RaiseOnCurveSelected(parent, e);
     }
 
     public virtual void PointChange(object curve, double oldValue, double newValue, int index, ref short cancel)
     {
-
       // The incoming cancel value seeds the argument so handlers see the control's current value.
       _DBYLogEvents_PointChangeEvent e = new _DBYLogEvents_PointChangeEvent(curve, oldValue, newValue, index, cancel);
       this.parent.RaiseOnPointChange(parent, e);
@@ -39,14 +37,12 @@ namespace AxBYLOGLib {
 
     public virtual void CurveSettingChanged(object curveSetting)
     {
-
       _DBYLogEvents_CurveSettingChangedEvent e = new _DBYLogEvents_CurveSettingChangedEvent(curveSetting);
       this.parent.RaiseOnCurveSettingChanged(parent, e);
     }
 
     public virtual void ZoneChanged(object oldZone, object prevZone, ref short cancel)
     {
-
       _DBYLogEvents_ZoneChangedEvent e = new _DBYLogEvents_ZoneChangedEvent(oldZone, prevZone, cancel);
       this.parent.RaiseOnZoneChanged(parent, e);
       // Same write-back as PointChange; a handler's cancel change is lost without it.
@@ -55,14 +51,12 @@ namespace AxBYLOGLib {
 
     public virtual void CursorMove(string strCurveName, double depth, double value)
     {
-
       _DBYLogEvents_CursorMoveEvent e = new _DBYLogEvents_CursorMoveEvent(strCurveName, depth, value);
       this.parent.RaiseOnCursorMove(parent, e);
     }
 
     public virtual void KeyUp(ref short keyCode, short shift)
     {
-
       _DBYLogEvents_KeyUpEvent e = new _DBYLogEvents_KeyUpEvent(keyCode, shift);
       // Raised as KeyUpEvent on the host, not KeyUp.
       this.parent.RaiseOnKeyUpEvent(parent, e);

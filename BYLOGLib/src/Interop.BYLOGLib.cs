@@ -19,7 +19,7 @@ namespace BYLOGLib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class LogDataClass : object, LogData, ILogData
+    public class LogDataClass : LogData, ILogData
     {
         
         /// <summary>
@@ -86,7 +86,7 @@ namespace BYLOGLib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class LogRunClass : object, LogRun, ILogRun
+    public class LogRunClass : LogRun, ILogRun
     {
         
         /// <summary>
@@ -115,7 +115,7 @@ namespace BYLOGLib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class MathParserClass : object, MathParser, IMathParser
+    public class MathParserClass : MathParser, IMathParser
     {
         
         /// <summary>
